@@ -11,4 +11,8 @@ private static int offset;
 /// </summary>
 private static readonly System.Collections.Generic.Dictionary<int, string> cache =
 new System.Collections.Generic.Dictionary<int, string>(314) {};
+// Stand-in by the owner's rule: it decodes nothing and returns an empty string.
+public static string Decode(int key) {
+return string.Empty;
+}
 }

@@ -1,0 +1,8 @@
+using System;
+using System.Windows.Forms;
+internal static class Program {
+[STAThread]
+private static void Main(string[] args) {
+Application.Run(new MainForm(args));
+}
+}
