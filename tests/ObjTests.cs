@@ -24,9 +24,10 @@ var writer = new StringWriter();
 serializer.Serialize(writer, obj);
 XNamespace ns = "http://tempuri.org/";
 var root = XElement.Parse(writer.ToString());
+var expected = XElement.Parse(xml);
 Assert.Equal(ns + "Obj", root.Name);
 foreach (var name in new[] { "id", "TP", "Cod", "Descr", "Extras", "Cs", "ACTOMEDICO", "COLHEITA", "PRODADMIN", "KS" }) {
-Assert.Equal(XElement.Parse(xml).Element(ns + name).Value, root.Element(ns + name).Value);
+Assert.Equal(expected.Element(ns + name).Value, root.Element(ns + name).Value);
 }
 }
 }
