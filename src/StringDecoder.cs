@@ -10,7 +10,7 @@ private static int offset;
 /// Decoded strings are cached by their int key; 314 only presizes the table.
 /// </summary>
 private static readonly System.Collections.Generic.Dictionary<int, string> cache =
-new System.Collections.Generic.Dictionary<int, string>(314) {};
+new System.Collections.Generic.Dictionary<int, string>(314);
 // Stand-in by the owner's rule: it decodes nothing and returns an empty string.
 public static string Decode(int key) {
 return string.Empty;
